@@ -116,11 +116,8 @@ namespace ValviBex
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern bool get_HasDC();
 
-        extern bool TELTANORCtlSupportLib._IQSSCtl.HasFocus
-        {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        extern bool TELTANORCtlSupportLib._IQSSCtl.get_HasFocus();
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern bool get_HasHwnd();
@@ -244,5 +241,13 @@ namespace ValviBex
             [In, Out] ref int wParam, 
             [In, Out] ref int lParam, 
             [In, Out] ref bool NoDef);
+
+        public virtual extern event __TELTANORProgressMeter_ClickEventHandler Click;
+
+        public virtual extern event __TELTANORProgressMeter_MouseEnterEventHandler MouseEnter;
+
+        public virtual extern event __TELTANORProgressMeter_MouseHoverEventHandler MouseHover;
+
+        public virtual extern event __TELTANORProgressMeter_MouseLeaveEventHandler MouseLeave;
     }
 }

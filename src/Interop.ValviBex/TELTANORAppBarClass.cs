@@ -284,5 +284,7 @@ namespace ValviBex {
                     [In, Out] ref int wParam,
                     [In, Out] ref int lParam,
                     [In, Out] ref bool NoDef);
+        public virtual extern event __TELTANORAppBar_AppBarNotificationEventHandler AppBarNotification;
+        public virtual extern event __TELTANORAppBar_AppBarRequestCaptionEventHandler AppBarRequestCaption;
     }
 }

@@ -159,6 +159,14 @@ namespace ValviBex
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int MsgHooked([In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref TELTANORHook.TELTANORMsgHook Hook, [In()] int hWnd, [In()] int msg, [In()] [Out()] ref int wParam, [In()] [Out()] ref int lParam, [In()] [Out()] ref bool NoDef);
+        
+        public virtual extern event __TELTANORTrayIcon_ClickEventHandler Click;
+        
+        public virtual extern event __TELTANORTrayIcon_DblClickEventHandler DblClick;
+        
+        public virtual extern event __TELTANORTrayIcon_MouseDownEventHandler MouseDown;
+        
+        public virtual extern event __TELTANORTrayIcon_MouseUpEventHandler MouseUp;
     }
     
     [Guid("98620E46-4165-4FE4-969A-867C93F42720")]
