@@ -106,7 +106,7 @@ foreach (var (x, y) in new[] { (50f, 10f), (20f, 10f), (35f, 25f), (70f, 35f), (
     Console.WriteLine($"  PointColor({x}, {y}) = {surface.get_PointColor(x, y):X6}");
 surface.set_CurrentX(0);
 surface.PrintString(tooltip);
-Console.WriteLine($"  printed \"{tooltip}\": TextWidth {surface.TextWidth(tooltip)}, TextHeight {surface.TextHeight(tooltip)}, CurrentY {surface.get_CurrentY()}");
+Console.WriteLine($"  printed \"{string.Concat(progressMeter.Printed)}\": TextWidth {surface.TextWidth(tooltip)}, TextHeight {surface.TextHeight(tooltip)}, CurrentY {surface.get_CurrentY()}");
 Send(surface, ProgressMeter.WM_SETFOCUS);
 Console.WriteLine($"  hWnd {surface.get_hWnd()}, hdc {surface.get_hdc()}, HasHwnd {surface.get_HasHwnd()}, HasDC {surface.get_HasDC()}, HasFocus {surface.get_HasFocus()}");
 
