@@ -10,7 +10,7 @@ namespace ValviBex
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("ValviBex.__TELTANORProgressMeter\0\0")]
     [Guid("651069F2-C274-4D75-89C7-BEC04ECA3D8C")]
-    [TypeLibType((short)32)]
+    [TypeLibType(TypeLibTypeFlags.FControl)]
     [ComImport]
     public class TELTANORProgressMeterClass : _TELTANORProgressMeter, TELTANORProgressMeter, __TELTANORProgressMeter_Event, TELTANORCtlSupportLib._IQSSCtl, TELTANORHook._IQSSMsgHookClient
     {
@@ -60,11 +60,11 @@ namespace ValviBex
             ref TELTANOR_FloodStyle p0);
         
         [DispId(1745027091)]
-        [TypeLibFunc((short)512)]
+        [TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void set_Max([In, Out] ref int p0);
         
-        [TypeLibFunc((short)512)]
+        [TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
         [DispId(1745027091)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern int get_Max();

@@ -29,9 +29,9 @@ namespace ValviBex
         TELTANOR_FloodStyle get_FloodStyle();
         [DispId(0x68030015)]
         void set_FloodStyle([In, Out] ref TELTANOR_FloodStyle p0);
-        [TypeLibFunc(0x200), DispId(0x68030013)]
+        [TypeLibFunc(TypeLibFuncFlags.FUiDefault), DispId(0x68030013)]
         void set_Max([In, Out] ref int p0);
-        [TypeLibFunc(0x200), DispId(0x68030013)]
+        [TypeLibFunc(TypeLibFuncFlags.FUiDefault), DispId(0x68030013)]
         int get_Max();
         [DispId(0x68030011)]
         void set_Value([In, Out] ref int p0);

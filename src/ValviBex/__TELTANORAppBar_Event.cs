@@ -2,7 +2,7 @@ namespace ValviBex
 {
     using System.Runtime.InteropServices;
 
-    [ComEventInterface(typeof(__TELTANORAppBar), typeof(__TELTANORAppBar_EventProvider)), TypeLibType((short) 16), ComVisible(false)]
+    [ComEventInterface(typeof(__TELTANORAppBar), typeof(__TELTANORAppBar_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface __TELTANORAppBar_Event
     {
         event __TELTANORAppBar_AppBarNotificationEventHandler AppBarNotification;

@@ -2,7 +2,7 @@ namespace ValviBex
 {
     using System.Runtime.InteropServices;
 
-    [ComEventInterface(typeof(__TELTANORProgressMeter), typeof(__TELTANORProgressMeter_EventProvider)), TypeLibType((short) 16), ComVisible(false)]
+    [ComEventInterface(typeof(__TELTANORProgressMeter), typeof(__TELTANORProgressMeter_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface __TELTANORProgressMeter_Event
     {
         event __TELTANORProgressMeter_ClickEventHandler Click;

@@ -2,7 +2,7 @@ namespace ValviBex
 {
     using System.Runtime.InteropServices;
 
-    [ComEventInterface(typeof(__TELTANORTrayIcon), typeof(__TELTANORTrayIcon_EventProvider)), TypeLibType((short) 16), ComVisible(false)]
+    [ComEventInterface(typeof(__TELTANORTrayIcon), typeof(__TELTANORTrayIcon_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface __TELTANORTrayIcon_Event
     {
         event __TELTANORTrayIcon_ClickEventHandler Click;
