@@ -20,14 +20,14 @@ namespace ValviBex {
         public __TELTANORAppBar_AppBarNotificationEventHandler m_AppBarNotificationDelegate;
         public __TELTANORAppBar_AppBarRequestCaptionEventHandler m_AppBarRequestCaptionDelegate;
         public int m_dwCookie;
-        public void AppBarNotification(ref int a, ref int b) {
+        public void AppBarNotification(ref int Msg, ref int lParam) {
             if (m_AppBarNotificationDelegate != null)
-                m_AppBarNotificationDelegate(ref a, ref b);
+                m_AppBarNotificationDelegate(ref Msg, ref lParam);
         }
 
-        public void AppBarRequestCaption(ref string a) {
+        public void AppBarRequestCaption(ref string FormCaption) {
             if (m_AppBarRequestCaptionDelegate != null)
-                m_AppBarRequestCaptionDelegate(ref a);
+                m_AppBarRequestCaptionDelegate(ref FormCaption);
         }
     }
 
@@ -155,14 +155,14 @@ namespace ValviBex {
                 m_DblClickDelegate();
         }
 
-        public void MouseDown(ref short a) {
+        public void MouseDown(ref short Button) {
             if (m_MouseDownDelegate != null)
-                m_MouseDownDelegate(ref a);
+                m_MouseDownDelegate(ref Button);
         }
 
-        public void MouseUp(ref short a) {
+        public void MouseUp(ref short Button) {
             if (m_MouseUpDelegate != null)
-                m_MouseUpDelegate(ref a);
+                m_MouseUpDelegate(ref Button);
         }
     }
 
