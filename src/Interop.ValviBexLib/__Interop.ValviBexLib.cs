@@ -37,7 +37,7 @@ namespace ValviBex {
             Guid g1 = new Guid(new byte[] { 0x2F, 0x95, 0xC, 0x83,
                 0x1, 0x29, 0x8B, 0x4D, 0x8F, 0xa2, 0x1, 0x9B, 0xA0, 0x51, 0xE, 0x19 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g1, out cp);
-            m_ConnectionPoint = (IConnectionPoint) cp;
+            m_ConnectionPoint = cp;
             m_aEventSinkHelpers = new ArrayList();
         }
         IConnectionPointContainer m_ConnectionPointContainer;
@@ -172,7 +172,7 @@ namespace ValviBex {
             Guid g1 = new Guid(new byte[] { 0x7F, 0xD5, 0xB2, 0xA4,
                 0x33, 0xAF, 0xCA, 0x43, 0xA4, 0x70, 0xC8, 0x1A, 0x10, 0xE7, 0xFC, 0xFE });
             m_ConnectionPointContainer.FindConnectionPoint(ref g1, out cp);
-            m_ConnectionPoint = (IConnectionPoint) cp;
+            m_ConnectionPoint = cp;
             m_aEventSinkHelpers = new ArrayList();
         }
         IConnectionPointContainer m_ConnectionPointContainer;
@@ -381,7 +381,7 @@ namespace ValviBex {
             Guid g1 = new Guid(new byte[] { 0xBF, 0xB5, 0x87, 0xA4,
                 0x7F, 0x27, 0xC5, 0x41, 0x83, 0xfc, 0xf7, 0xAe, 0x27, 0xD9, 0xF6, 0x2c });
             m_ConnectionPointContainer.FindConnectionPoint(ref g1, out cp);
-            m_ConnectionPoint = (IConnectionPoint) cp;
+            m_ConnectionPoint = cp;
             m_aEventSinkHelpers = new ArrayList();
         }
         IConnectionPointContainer m_ConnectionPointContainer;
