@@ -1,5 +1,6 @@
-// The library's example: each job of the interop, on the controls' stand-in, playing Windows by sending window
-// messages through MsgHooked. Usage: dotnet run --project example -- [tooltip] [value] [max] [edge] [size]
+// The library's example: the three controls and their drawing surface through the interop, on the stand-in,
+// playing Windows by sending window messages through MsgHooked.
+// Usage: dotnet run --project example -- [tooltip] [value] [max] [edge] [size]
 using System;
 using System.Runtime.InteropServices;
 using TELTANORCtlSupportLib;

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Interop.ValviBex.Tests
 {
-    // The event jobs, through the interop's event providers and sink helpers as the controls' stand-in joins them.
+    // The controls' events, through the interop's event providers and sink helpers as the controls' stand-in joins them.
     public class EventTests
     {
         static void Send(_IQSSMsgHookClient control, int msg, int wParam = 0, int lParam = 0)
